@@ -36,7 +36,7 @@ namespace GARMERIO.Registry.NRZP.ServiceTestClient
 
             // Only the client side is hooked, so this behavior logs messages just for a client
             // endpoint. Either callback may be null; the inspector then skips that direction.
-            clientRuntime.MessageInspectors.Add(new MessageInspector(_request, _response));
+            clientRuntime.ClientMessageInspectors.Add(new MessageInspector(_request, _response));
         }
 
         public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)

@@ -141,7 +141,7 @@ namespace GARMERIO.Registry.NRZP.ServiceTestClient
 
                 // Inspector that prints each SOAP request and reply as it passes the client
                 // runtime.
-                client.Endpoint.Behaviors.Add(new MessageLoggerBehavior(
+                client.Endpoint.EndpointBehaviors.Add(new MessageLoggerBehavior(
                     (requestMsg) => Console.WriteLine("Request:\n{0}", requestMsg),
                     (responseMsg) => Console.WriteLine("Response:\n{0}", responseMsg)
                     ));
