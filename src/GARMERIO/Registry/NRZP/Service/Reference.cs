@@ -6,7 +6,7 @@ namespace GARMERIO.Registry.NRZP.Service
 {
     [DebuggerStepThrough()]
     [GeneratedCode("System.Runtime.Serialization", "4.0.0.0")]
-    [DataContractAttribute(Name = "PracovnikType", Namespace = "http://nrzp.example/ns/nrzp/schemas/nrzpTypes/v1")]
+    [DataContractAttribute(Name = "PracovnikType", Namespace = "http://i.cz/ns/nrzp/schemas/nrzpTypes/v1")]
     public class PracovnikType : object, IExtensibleDataObject
     {
 
@@ -375,7 +375,7 @@ namespace GARMERIO.Registry.NRZP.Service
     /// </summary>
     [DebuggerStepThrough()]
     [GeneratedCode("System.Runtime.Serialization", "4.0.0.0")]
-    [DataContractAttribute(Name = "OdbornaZpusobilostType", Namespace = "http://nrzp.example/ns/nrzp/schemas/nrzpTypes/v1")]
+    [DataContractAttribute(Name = "OdbornaZpusobilostType", Namespace = "http://i.cz/ns/nrzp/schemas/nrzpTypes/v1")]
     public class OdbornaZpusobilostType : object, IExtensibleDataObject
     {
 
@@ -561,7 +561,7 @@ namespace GARMERIO.Registry.NRZP.Service
 
     [DebuggerStepThrough()]
     [GeneratedCode("System.Runtime.Serialization", "4.0.0.0")]
-    [DataContractAttribute(Name = "KmenType", Namespace = "http://nrzp.example/ns/nrzp/schemas/nrzpTypes/v1")]
+    [DataContractAttribute(Name = "KmenType", Namespace = "http://i.cz/ns/nrzp/schemas/nrzpTypes/v1")]
     public class KmenType : object, IExtensibleDataObject
     {
 

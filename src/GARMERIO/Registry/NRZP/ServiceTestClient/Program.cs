@@ -171,8 +171,6 @@ namespace GARMERIO.Registry.NRZP.ServiceTestClient
                         crate = CtiPodlePracovnikCislo(client, fileName, request.externiUzivatelLogin, request.externiUzivatelJmenoAPrijmeni);
                         break;
                     case EnumMethod.ctipodleudaju:
-                        // For this command the argument count check expects exactly one value, so
-                        // jmeno and rodneCislo are null here.
                         crate = CtiPodleUdaju(client, prijmeni, jmeno, rodneCislo, request.externiUzivatelLogin, request.externiUzivatelJmenoAPrijmeni);
                         break;
                     case EnumMethod.ctipodleaifo:
@@ -504,7 +502,7 @@ namespace GARMERIO.Registry.NRZP.ServiceTestClient
                     ocekavanoParametru = 1;
                     break;
                 case EnumMethod.ctipodleudaju:
-                    ocekavanoParametru = 1;
+                    ocekavanoParametru = 3;
                     break;
                 case EnumMethod.ctipodleaifo:
                     ocekavanoParametru = 2;
