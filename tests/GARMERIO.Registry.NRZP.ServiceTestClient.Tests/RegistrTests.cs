@@ -122,6 +122,8 @@ namespace GARMERIO.Registry.NRZP.ServiceTestClient.Tests
         [InlineData("Nepodařilo se převést číslo NRZP na typ long.", "ctipodlepracovnikcislo", "sto")]
         [InlineData("Nepodařilo se převést číslo aifo na typ int.", "ctipodleaifo", "U1", "4x")]
         [InlineData("Nepodařilo se převést KmenNrzpCislo na typ long.", "smazkmen", "1", "kmen")]
+        [InlineData("Nepodařilo se převést VykonPovolaniNrzpCislo na typ long.", "smazvykonpovolani", "1", "x")]
+        [InlineData("Nepodařilo se převést OdbornaZpusobilostNrzpCislo na typ long.", "smazodbornouzpusobilost", "1", "x")]
         public void ChybnaHodnota_VypiseChybuANicNevola(string chyba, string prikaz, params string[] hodnoty)
         {
             if (prikaz == "zapispracovnika")

@@ -825,7 +825,7 @@ namespace GARMERIO.Registry.NRZP.ServiceTestClient
 
             if (!Int64.TryParse(vykonPovolaniNrzpCislo, out vykonPovolaniNrzpCisloLong))
             {
-                throw new Exception("Nepodařilo se převést ZamestnaniNrzpCislo na typ long.");
+                throw new Exception("Nepodařilo se převést VykonPovolaniNrzpCislo na typ long.");
             }
 
             SeznamValidaciType response;
@@ -992,7 +992,7 @@ namespace GARMERIO.Registry.NRZP.ServiceTestClient
 
             if (!Int64.TryParse(zvlastniOdbornaZpusobilostNrzpCislo, out specializovanaZpusobilostNrzpCisloLong))
             {
-                throw new Exception("Nepodařilo se převést SpecializovanaZpusobilostNrzpCislo na typ long.");
+                throw new Exception("Nepodařilo se převést OdbornaZpusobilostNrzpCislo na typ long.");
             }
 
             SeznamValidaciType response;
