@@ -62,6 +62,7 @@ namespace GARMERIO.Registry.NRZP.ServiceTestClient
         /// </summary>
         static void Main(string[] args)
         {
+            NrzpServiceClient client = null;
             try
             {
                 // Validation prints its own errors; an invalid request only waits for a key and
@@ -130,7 +131,7 @@ namespace GARMERIO.Registry.NRZP.ServiceTestClient
                 }
                 
 
-                var client = new NrzpServiceClient(binding, endpointAddress);
+                client = new NrzpServiceClient(binding, endpointAddress);
                 
                 if (request.cert != null)
                 {
@@ -207,6 +208,8 @@ namespace GARMERIO.Registry.NRZP.ServiceTestClient
                         // Reached only if a new enum member is added without a case here.
                         throw new ArgumentOutOfRangeException();
                 }
+                // The call is done, so the channel is closed and the service can end its session.
+                client.Close();
                 // None of the shown helpers return null, so this branch is reached only if one is
                 // changed to do so.
                 if (crate == null)
@@ -224,6 +227,7 @@ namespace GARMERIO.Registry.NRZP.ServiceTestClient
             }
             catch (Exception ex)
             {
+                if (client != null) client.Abort();
                 Console.ForegroundColor = ConsoleColor.Red;
                 for (Exception e = ex; e != null; e = e.InnerException)
                 {
