@@ -210,7 +210,7 @@ namespace GARMERIO.Registry.NRZP.ServiceTestClient
                 }
                 // The call is done, so the channel is closed and the service can end its session.
                 client.Close();
-                // None of the shown helpers return null, so this branch is reached only if one is
+                // None of the helpers return null, so this branch is reached only if one is
                 // changed to do so.
                 if (crate == null)
                 {
@@ -282,9 +282,9 @@ namespace GARMERIO.Registry.NRZP.ServiceTestClient
         /// </summary>
         private static string GetArgNo(string[] args, int parStartIndex, int nth)
         {
-            string fileName = null;
-            if ((parStartIndex + nth) < args.Count()) { fileName = args[parStartIndex + nth]; }
-            return fileName;
+            string arg = null;
+            if ((parStartIndex + nth) < args.Count()) { arg = args[parStartIndex + nth]; }
+            return arg;
         }
 
         /// <summary>
@@ -298,7 +298,7 @@ namespace GARMERIO.Registry.NRZP.ServiceTestClient
             public string Message { get; set; }
             public string Response { get; set; }
             /// <summary>
-            /// Not set or read by any of the shown code.
+            /// Not set or read anywhere in this program.
             /// </summary>
             public Object Item { get; set; }
 
@@ -600,7 +600,7 @@ namespace GARMERIO.Registry.NRZP.ServiceTestClient
                     bindingType = BindingType.WsHttpBinding;
                     break;
                 default:
-                    // The listed names omit biztalk, which is still accepted below.
+                    // The listed names omit biztalk, which is still accepted above.
                     errors.Add("Platné prostředí jsou enviroments: rkrdlab, rkrdlabbasic, ereg2, ereg2basic, prod, prodbasic, localhost");
                     bindingType = BindingType.BasicHttpBinding;
                     break;
@@ -983,7 +983,7 @@ namespace GARMERIO.Registry.NRZP.ServiceTestClient
             };
         }
 
-        private static ResultCrate SmazOdbornouZpusobilost(NrzpServiceClient client, string pracovnikNrzpCislo, string zvlastniOdbornaZpusobilostNrzpCislo, string externiUzivatelLogin, string externiUzivatelJmenoAPrijmeni)
+        private static ResultCrate SmazOdbornouZpusobilost(NrzpServiceClient client, string pracovnikNrzpCislo, string odbornaZpusobilostNrzpCislo, string externiUzivatelLogin, string externiUzivatelJmenoAPrijmeni)
         {
             long pracovnikNrzpCisloLong;
 
@@ -992,16 +992,16 @@ namespace GARMERIO.Registry.NRZP.ServiceTestClient
                 throw new Exception("Nepodařilo se převést PracovnikNrzpCislo na typ long.");
             }
 
-            long specializovanaZpusobilostNrzpCisloLong;
+            long odbornaZpusobilostNrzpCisloLong;
 
-            if (!Int64.TryParse(zvlastniOdbornaZpusobilostNrzpCislo, out specializovanaZpusobilostNrzpCisloLong))
+            if (!Int64.TryParse(odbornaZpusobilostNrzpCislo, out odbornaZpusobilostNrzpCisloLong))
             {
                 throw new Exception("Nepodařilo se převést OdbornaZpusobilostNrzpCislo na typ long.");
             }
 
             SeznamValidaciType response;
 
-            ImportStavType stav = client.SmazOdbornouZpusobilost(pracovnikNrzpCisloLong, specializovanaZpusobilostNrzpCisloLong,
+            ImportStavType stav = client.SmazOdbornouZpusobilost(pracovnikNrzpCisloLong, odbornaZpusobilostNrzpCisloLong,
                 externiUzivatelLogin, externiUzivatelJmenoAPrijmeni, out response);
 
             return new ResultCrate()
